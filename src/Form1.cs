@@ -1,5 +1,8 @@
 using NAudio.Wave;
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -8,6 +11,89 @@ namespace FT8StartUp
 {
     public partial class Form1 : Form
     {
+        string fT8StartUpini = Path.Combine(Application.StartupPath, "FT8StartUp.ini");
+        bool readingIniFile = true;
+        string fT8StandardFrequencies = "1840000,3573000,5357000,7074000,10136000,14074000,18100000,21074000,24915000,28074000,50313000";
+        string fT4StandardFrequencies = "3575000,7047500,10140000,14080000,18104000,21140000,24919000,28180000,50318000";
+        Point mouseDownLocation;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            readIniFile();
+            backgroundWorkerFindAudioDrivers.RunWorkerAsync();
+        }
+
+        //Managed replacements of kernel32's GetPrivateProfileString and WritePrivateProfileString
+        private static string GetValue2(string section, string key, string file)
+        {
+            bool inSection = false;
+            if (File.Exists(file))
+            {
+                foreach (string line in File.ReadAllLines(file))
+                {
+                    string l = line.Trim();
+                    if (l.StartsWith("[") && l.EndsWith("]"))
+                    {
+                        inSection = string.Equals(l.Substring(1, l.Length - 2).Trim(), section, StringComparison.OrdinalIgnoreCase);
+                    }
+                    else if (inSection && isKey(l, key))
+                    {
+                        return l.Substring(l.IndexOf('=') + 1).Trim();
+                    }
+                }
+            }
+            return "";
+        }
+
+        private static void WritePrivateProfileString(string section, string key, string value, string file)
+        {
+            List<string> lines = File.Exists(file) ? new List<string>(File.ReadAllLines(file)) : new List<string>();
+            int insertAt = -1;
+            for (int i = 0; i < lines.Count; i++)
+            {
+                string l = lines[i].Trim();
+                if (l.StartsWith("[") && l.EndsWith("]"))
+                {
+                    if (insertAt >= 0)
+                    {
+                        break;
+                    }
+                    if (string.Equals(l.Substring(1, l.Length - 2).Trim(), section, StringComparison.OrdinalIgnoreCase))
+                    {
+                        insertAt = i + 1;
+                    }
+                }
+                else if (insertAt >= 0 && isKey(l, key))
+                {
+                    lines.RemoveAt(i);
+                    insertAt = i;
+                    break;
+                }
+                else if (insertAt >= 0 && l.Length > 0)
+                {
+                    insertAt = i + 1;
+                }
+            }
+            if (insertAt < 0)
+            {
+                lines.Add("[" + section + "]");
+                insertAt = lines.Count;
+            }
+            lines.Insert(insertAt, key + "=" + value);
+            File.WriteAllLines(file, lines);
+        }
+
+        private static bool isKey(string line, string key)
+        {
+            int equals = line.IndexOf('=');
+            return equals > 0 && string.Equals(line.Substring(0, equals).Trim(), key, StringComparison.OrdinalIgnoreCase);
+        }
+
         private void readIniFile()
         {
             readingIniFile = true;
@@ -687,7 +773,830 @@ namespace FT8StartUp
             WritePrivateProfileString("Rig12", "Mode", comboBoxMode12.Text, fT8StartUpini);
         }
 
+        private void comboBoxMode13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig13", "Mode", comboBoxMode13.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig14", "Mode", comboBoxMode14.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig15", "Mode", comboBoxMode15.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig16", "Mode", comboBoxMode16.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode101_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig101", "Mode", comboBoxMode101.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode102_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig102", "Mode", comboBoxMode102.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode103_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig103", "Mode", comboBoxMode103.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode104_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig104", "Mode", comboBoxMode104.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode105_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig105", "Mode", comboBoxMode105.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode106_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig106", "Mode", comboBoxMode106.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode107_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig107", "Mode", comboBoxMode107.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode108_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig108", "Mode", comboBoxMode108.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode109_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig109", "Mode", comboBoxMode109.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode110_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig110", "Mode", comboBoxMode110.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode111_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig111", "Mode", comboBoxMode111.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode112_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig112", "Mode", comboBoxMode112.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode113_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig113", "Mode", comboBoxMode113.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode114_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig114", "Mode", comboBoxMode114.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode115_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig115", "Mode", comboBoxMode115.Text, fT8StartUpini);
+        }
+
+        private void comboBoxMode116_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig116", "Mode", comboBoxMode116.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig1", "Frequency", comboBoxBand1.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig2", "Frequency", comboBoxBand2.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig3", "Frequency", comboBoxBand3.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig4", "Frequency", comboBoxBand4.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig5", "Frequency", comboBoxBand5.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig6", "Frequency", comboBoxBand6.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand7_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig7", "Frequency", comboBoxBand7.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand8_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig8", "Frequency", comboBoxBand8.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand9_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig9", "Frequency", comboBoxBand9.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand10_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig10", "Frequency", comboBoxBand10.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand11_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig11", "Frequency", comboBoxBand11.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand12_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig12", "Frequency", comboBoxBand12.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig13", "Frequency", comboBoxBand13.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig14", "Frequency", comboBoxBand14.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig15", "Frequency", comboBoxBand15.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig16", "Frequency", comboBoxBand16.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand101_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig101", "Frequency", comboBoxBand101.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand102_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig102", "Frequency", comboBoxBand102.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand103_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig103", "Frequency", comboBoxBand103.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand104_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig104", "Frequency", comboBoxBand104.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand105_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig105", "Frequency", comboBoxBand105.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand106_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig106", "Frequency", comboBoxBand106.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand107_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig107", "Frequency", comboBoxBand107.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand108_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig108", "Frequency", comboBoxBand108.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand109_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig109", "Frequency", comboBoxBand109.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand110_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig110", "Frequency", comboBoxBand110.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand111_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig111", "Frequency", comboBoxBand111.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand112_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig112", "Frequency", comboBoxBand112.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand113_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig113", "Frequency", comboBoxBand113.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand114_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig114", "Frequency", comboBoxBand114.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand115_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig115", "Frequency", comboBoxBand115.Text, fT8StartUpini);
+        }
+
+        private void comboBoxBand116_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig116", "Frequency", comboBoxBand116.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig1", "Input Audio Device", comboBoxAudioDevice1.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig2", "Input Audio Device", comboBoxAudioDevice2.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig3", "Input Audio Device", comboBoxAudioDevice3.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig4", "Input Audio Device", comboBoxAudioDevice4.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig5", "Input Audio Device", comboBoxAudioDevice5.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig6", "Input Audio Device", comboBoxAudioDevice6.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice7_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig7", "Input Audio Device", comboBoxAudioDevice7.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice8_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig8", "Input Audio Device", comboBoxAudioDevice8.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice9_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig9", "Input Audio Device", comboBoxAudioDevice9.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice10_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig10", "Input Audio Device", comboBoxAudioDevice10.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice11_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig11", "Input Audio Device", comboBoxAudioDevice11.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice12_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig12", "Input Audio Device", comboBoxAudioDevice12.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig13", "Input Audio Device", comboBoxAudioDevice13.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig14", "Input Audio Device", comboBoxAudioDevice14.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig15", "Input Audio Device", comboBoxAudioDevice15.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig16", "Input Audio Device", comboBoxAudioDevice16.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice101_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig101", "Input Audio Device", comboBoxAudioDevice101.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice102_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig102", "Input Audio Device", comboBoxAudioDevice102.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice103_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig103", "Input Audio Device", comboBoxAudioDevice103.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice104_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig104", "Input Audio Device", comboBoxAudioDevice104.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice105_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig105", "Input Audio Device", comboBoxAudioDevice105.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice106_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig106", "Input Audio Device", comboBoxAudioDevice106.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice107_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig107", "Input Audio Device", comboBoxAudioDevice107.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice108_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig108", "Input Audio Device", comboBoxAudioDevice108.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice109_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig109", "Input Audio Device", comboBoxAudioDevice109.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice110_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig110", "Input Audio Device", comboBoxAudioDevice110.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice111_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig111", "Input Audio Device", comboBoxAudioDevice111.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice112_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig112", "Input Audio Device", comboBoxAudioDevice112.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice113_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig113", "Input Audio Device", comboBoxAudioDevice113.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice114_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig114", "Input Audio Device", comboBoxAudioDevice114.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice115_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig115", "Input Audio Device", comboBoxAudioDevice115.Text, fT8StartUpini);
+        }
+
+        private void comboBoxAudioDevice116_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig116", "Input Audio Device", comboBoxAudioDevice116.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort1_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig1", "UDP Port", textBoxUDPPort1.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort2_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig2", "UDP Port", textBoxUDPPort2.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort3_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig3", "UDP Port", textBoxUDPPort3.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort4_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig4", "UDP Port", textBoxUDPPort4.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort5_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig5", "UDP Port", textBoxUDPPort5.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort6_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig6", "UDP Port", textBoxUDPPort6.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort7_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig7", "UDP Port", textBoxUDPPort7.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort8_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig8", "UDP Port", textBoxUDPPort8.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort9_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig9", "UDP Port", textBoxUDPPort9.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort10_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig10", "UDP Port", textBoxUDPPort10.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort11_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig11", "UDP Port", textBoxUDPPort11.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort12_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig12", "UDP Port", textBoxUDPPort12.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort13_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig13", "UDP Port", textBoxUDPPort13.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort14_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig14", "UDP Port", textBoxUDPPort14.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort15_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig15", "UDP Port", textBoxUDPPort15.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort16_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig16", "UDP Port", textBoxUDPPort16.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort101_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig101", "UDP Port", textBoxUDPPort101.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort102_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig102", "UDP Port", textBoxUDPPort102.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort103_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig103", "UDP Port", textBoxUDPPort103.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort104_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig104", "UDP Port", textBoxUDPPort104.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort105_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig105", "UDP Port", textBoxUDPPort105.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort106_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig106", "UDP Port", textBoxUDPPort106.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort107_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig107", "UDP Port", textBoxUDPPort107.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort108_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig108", "UDP Port", textBoxUDPPort108.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort109_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig109", "UDP Port", textBoxUDPPort109.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort110_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig110", "UDP Port", textBoxUDPPort110.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort111_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig111", "UDP Port", textBoxUDPPort111.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort112_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig112", "UDP Port", textBoxUDPPort112.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort113_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig113", "UDP Port", textBoxUDPPort113.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort114_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig114", "UDP Port", textBoxUDPPort114.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort115_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig115", "UDP Port", textBoxUDPPort115.Text, fT8StartUpini);
+        }
+
+        private void textBoxUDPPort116_TextChanged(object sender, EventArgs e)
+        {
+            WritePrivateProfileString("Rig116", "UDP Port", textBoxUDPPort116.Text, fT8StartUpini);
+        }
+
 
         #endregion Save Ini File Info
+
+        private void browseForFile(TextBox textBox, string key)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBox.Text = openFileDialog.FileName;
+                WritePrivateProfileString("File Locations", key, textBox.Text, fT8StartUpini);
+            }
+        }
+
+        private void buttonBrowseForSkimServINI_Click(object sender, EventArgs e)
+        {
+            browseForFile(textBoxSkimServINILocation, "SkimServ.ini");
+        }
+
+        private void buttonBrowseForSecondSkimServINI_Click(object sender, EventArgs e)
+        {
+            browseForFile(textBoxSecondSkimServINILocation, "SkimServ2.ini");
+        }
+
+        private void buttonBrowseForWsjtExe_Click(object sender, EventArgs e)
+        {
+            browseForFile(textBoxwsjtExeILocation, "wsjt.exe");
+        }
+
+        private void buttonBrowseForCWSL_TEEUSBWaveExe_Click(object sender, EventArgs e)
+        {
+            browseForFile(textBoxCWSL_USBWaveEXELocation, "CWSL_TEEUSBWave.exe");
+        }
+
+        private void buttonBrowseForWSJTXAppDataFolder_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBoxWSJTAppDataFolder.Text = folderBrowserDialog.SelectedPath;
+                WritePrivateProfileString("File Locations", "WSJT App Data Folder", textBoxWSJTAppDataFolder.Text, fT8StartUpini);
+            }
+        }
+
+        private void saveWindowPosition()
+        {
+            if (!readingIniFile && WindowState == FormWindowState.Normal)
+            {
+                WritePrivateProfileString("Window", "Left", Left.ToString(), fT8StartUpini);
+                WritePrivateProfileString("Window", "Top", Top.ToString(), fT8StartUpini);
+                WritePrivateProfileString("Window", "Width", Width.ToString(), fT8StartUpini);
+                WritePrivateProfileString("Window", "Height", Height.ToString(), fT8StartUpini);
+            }
+        }
+
+        private void Form1_LocationChanged(object sender, EventArgs e)
+        {
+            saveWindowPosition();
+        }
+
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+            saveWindowPosition();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            saveWindowPosition();
+        }
+
+        //Drag the window by its background
+        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                mouseDownLocation = e.Location;
+            }
+        }
+
+        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                Location = new Point(Left + e.X - mouseDownLocation.X, Top + e.Y - mouseDownLocation.Y);
+            }
+        }
+
+        private void buttonLocationsAreCorrect_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonSecondRefreshFT8Frequencies_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void backgroundWorkerFindAudioDrivers_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void backgroundWorkerFindAudioDrivers_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+        }
+
+        private void buttonStartAllInUse_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void backgroundWorkerAutoStart_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void buttonKillAllRigs_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void timerCheckIfTimeToKillStartRigs_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt15_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt16_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt101_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt102_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt103_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt104_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt105_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt106_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt107_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt108_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt109_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt110_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt111_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt112_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt113_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt114_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt115_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonStartWsjt116_Click(object sender, EventArgs e)
+        {
+        }
     }
 }
