@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -16,6 +17,7 @@ namespace FT8StartUp
         string fT8StandardFrequencies = "1840000,3573000,5357000,7074000,10136000,14074000,18100000,21074000,24915000,28074000,50313000";
         string fT4StandardFrequencies = "3575000,7047500,10140000,14080000,18104000,21140000,24919000,28180000,50318000";
         Point mouseDownLocation;
+        static readonly int[] rigNumbers = Enumerable.Range(1, 16).Concat(Enumerable.Range(101, 16)).ToArray();
 
         public Form1()
         {
@@ -1439,12 +1441,49 @@ namespace FT8StartUp
             }
         }
 
+        private Control rigControl(string name, int rig)
+        {
+            return Controls.Find(name + rig, true)[0];
+        }
+
         private void buttonLocationsAreCorrect_Click(object sender, EventArgs e)
         {
+            refreshFrequencies(textBoxSkimServINILocation.Text, 1);
         }
 
         private void buttonSecondRefreshFT8Frequencies_Click(object sender, EventArgs e)
         {
+            refreshFrequencies(textBoxSecondSkimServINILocation.Text, 101);
+        }
+
+        //Offer each rig of the SDR the standard frequencies of its mode that the SDR's segments in use cover
+        private void refreshFrequencies(string skimServIni, int firstRig)
+        {
+            string[] rates = { "48", "96", "192" };
+            int.TryParse(GetValue2("Skimmer", "Rate", skimServIni), out int rate);
+            string[] centerFreqs = GetValue2("Skimmer", "CenterFreqs" + rates[rate], skimServIni).Split(',');
+            string segmentSel = GetValue2("Skimmer", "SegmentSel" + rates[rate], skimServIni);
+            long halfWidth = Convert.ToInt64(rates[rate]) * 500;
+
+            for (int rig = firstRig; rig < firstRig + 16; rig++)
+            {
+                ComboBox comboBoxBand = (ComboBox)rigControl("comboBoxBand", rig);
+                string frequency = comboBoxBand.Text;
+                string standardFrequencies = rigControl("comboBoxMode", rig).Text == "FT4" ? fT4StandardFrequencies : fT8StandardFrequencies;
+                comboBoxBand.Items.Clear();
+                foreach (string f in standardFrequencies.Split(','))
+                {
+                    for (int i = 0; i < centerFreqs.Length && i < segmentSel.Length; i++)
+                    {
+                        if (segmentSel[i] == '1' && Math.Abs(Convert.ToInt64(f) - Convert.ToInt64(centerFreqs[i])) <= halfWidth)
+                        {
+                            comboBoxBand.Items.Add(f);
+                            break;
+                        }
+                    }
+                }
+                comboBoxBand.SelectedIndex = comboBoxBand.Items.IndexOf(frequency);
+            }
         }
 
         private void backgroundWorkerFindAudioDrivers_DoWork(object sender, DoWorkEventArgs e)
