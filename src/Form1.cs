@@ -1488,10 +1488,18 @@ namespace FT8StartUp
 
         private void backgroundWorkerFindAudioDrivers_DoWork(object sender, DoWorkEventArgs e)
         {
+            for (int device = 0; device < WaveIn.DeviceCount; device++)
+            {
+                backgroundWorkerFindAudioDrivers.ReportProgress(0, WaveIn.GetCapabilities(device).ProductName);
+            }
         }
 
         private void backgroundWorkerFindAudioDrivers_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            foreach (int rig in rigNumbers)
+            {
+                ((ComboBox)rigControl("comboBoxAudioDevice", rig)).Items.Add(e.UserState);
+            }
         }
 
         private void buttonStartAllInUse_Click_1(object sender, EventArgs e)
