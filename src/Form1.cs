@@ -2,10 +2,14 @@ using NAudio.Wave;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace FT8StartUp
@@ -18,6 +22,21 @@ namespace FT8StartUp
         string fT4StandardFrequencies = "3575000,7047500,10140000,14080000,18104000,21140000,24919000,28180000,50318000";
         Point mouseDownLocation;
         static readonly int[] rigNumbers = Enumerable.Range(1, 16).Concat(Enumerable.Range(101, 16)).ToArray();
+        List<Process> rigProcesses = new List<Process>();
+        DateTime lastDailyRestart;
+
+        //Windows's window calls, to close WSJT-X's Wide Graph window and minimize its main window
+        delegate bool EnumWindowsProc(IntPtr hWnd, IntPtr lParam);
+        [DllImport("user32.dll")]
+        static extern bool EnumWindows(EnumWindowsProc lpEnumFunc, IntPtr lParam);
+        [DllImport("user32.dll")]
+        static extern int GetWindowText(IntPtr hWnd, StringBuilder lpString, int nMaxCount);
+        [DllImport("user32.dll")]
+        static extern bool PostMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll")]
+        static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
+        const uint WM_CLOSE = 0x0010;
+        const int SW_MINIMIZE = 6;
 
         public Form1()
         {
@@ -1502,148 +1521,269 @@ namespace FT8StartUp
             }
         }
 
+        //Write the rig's settings into its WSJT-X ini file, then start CWSL_USBWave and WSJT-X for it
+        private bool startRig(int rig)
+        {
+            string rigName = "Rig" + rig;
+            string frequency = rigControl("comboBoxBand", rig).Text;
+            string audioDevice = rigControl("comboBoxAudioDevice", rig).Text;
+            if (frequency.Length == 0)
+            {
+                MessageBox.Show("Rig " + rig + " has no frequency.", Text);
+                return false;
+            }
+            if (!File.Exists(textBoxCWSL_USBWaveEXELocation.Text) || !File.Exists(textBoxwsjtExeILocation.Text))
+            {
+                MessageBox.Show("CWSL_USBWave or wsjt.exe is not at its location.", Text);
+                return false;
+            }
+
+            string wsjtIni = Path.Combine(textBoxWSJTAppDataFolder.Text, "WSJT-X - " + rigName, "WSJT-X - " + rigName + ".ini");
+            Directory.CreateDirectory(Path.GetDirectoryName(wsjtIni));
+            WritePrivateProfileString("Configuration", "SoundInName", audioDevice, wsjtIni);
+            WritePrivateProfileString("Configuration", "UDPServer", "127.0.0.1", wsjtIni);
+            WritePrivateProfileString("Configuration", "UDPServerPort", rigControl("textBoxUDPPort", rig).Text, wsjtIni);
+            WritePrivateProfileString("Common", "Mode", rigControl("comboBoxMode", rig).Text, wsjtIni);
+            WritePrivateProfileString("Common", "DialFreq", frequency, wsjtIni);
+
+            rigProcesses.Add(Process.Start(textBoxCWSL_USBWaveEXELocation.Text, frequency + " \"" + audioDevice + "\""));
+            rigProcesses.Add(Process.Start(textBoxwsjtExeILocation.Text, "--rig-name=" + rigName));
+            return true;
+        }
+
         private void buttonStartAllInUse_Click_1(object sender, EventArgs e)
         {
+            if (!backgroundWorkerAutoStart.IsBusy)
+            {
+                backgroundWorkerAutoStart.RunWorkerAsync(checkBoxCloseWideGraphMinimizeWSJT.Checked);
+            }
         }
 
         private void backgroundWorkerAutoStart_DoWork(object sender, DoWorkEventArgs e)
         {
+            bool firstRigStarted = false;
+            foreach (int rig in rigNumbers)
+            {
+                if ((bool)Invoke(new Func<bool>(() => ((CheckBox)rigControl("checkBoxRigInUse", rig)).Checked && startRig(rig))))
+                {
+                    if (firstRigStarted && (bool)e.Argument)
+                    {
+                        closeWideGraphMinimizeWSJT("WSJT-X - Rig" + rig);
+                    }
+                    firstRigStarted = true;
+                    Thread.Sleep(3000);
+                }
+            }
+        }
+
+        //Wait up to 30 seconds for the rig's WSJT-X windows, then close its Wide Graph and minimize its main window
+        private void closeWideGraphMinimizeWSJT(string title)
+        {
+            IntPtr wideGraph = IntPtr.Zero, mainWindow = IntPtr.Zero;
+            for (int wait = 0; wait < 60 && (wideGraph == IntPtr.Zero || mainWindow == IntPtr.Zero); wait++)
+            {
+                Thread.Sleep(500);
+                EnumWindows((hWnd, lParam) =>
+                {
+                    StringBuilder windowText = new StringBuilder(256);
+                    GetWindowText(hWnd, windowText, windowText.Capacity);
+                    if (windowText.ToString() == title + " - Wide Graph")
+                    {
+                        wideGraph = hWnd;
+                    }
+                    else if (windowText.ToString().StartsWith(title + " "))
+                    {
+                        mainWindow = hWnd;
+                    }
+                    return true;
+                }, IntPtr.Zero);
+            }
+            PostMessage(wideGraph, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+            ShowWindow(mainWindow, SW_MINIMIZE);
         }
 
         private void buttonKillAllRigs_Click_1(object sender, EventArgs e)
         {
+            foreach (Process process in rigProcesses)
+            {
+                if (!process.HasExited)
+                {
+                    process.Kill();
+                }
+            }
+            rigProcesses.Clear();
         }
 
+        //Kill All Rigs, then Start All Rigs In Use, at 2:00 am once a day
         private void timerCheckIfTimeToKillStartRigs_Tick(object sender, EventArgs e)
         {
+            DateTime now = DateTime.Now;
+            if (checkBoxStopStartRigsAfter24Hours.Checked && now.Hour == 2 && now.Minute == 0 && lastDailyRestart != now.Date)
+            {
+                lastDailyRestart = now.Date;
+                buttonKillAllRigs_Click_1(sender, e);
+                buttonStartAllInUse_Click_1(sender, e);
+            }
         }
 
         private void buttonStartWsjt1_Click(object sender, EventArgs e)
         {
+            startRig(1);
         }
 
         private void buttonStartWsjt2_Click(object sender, EventArgs e)
         {
+            startRig(2);
         }
 
         private void buttonStartWsjt3_Click(object sender, EventArgs e)
         {
+            startRig(3);
         }
 
         private void buttonStartWsjt4_Click(object sender, EventArgs e)
         {
+            startRig(4);
         }
 
         private void buttonStartWsjt5_Click(object sender, EventArgs e)
         {
+            startRig(5);
         }
 
         private void buttonStartWsjt6_Click(object sender, EventArgs e)
         {
+            startRig(6);
         }
 
         private void buttonStartWsjt7_Click(object sender, EventArgs e)
         {
+            startRig(7);
         }
 
         private void buttonStartWsjt8_Click(object sender, EventArgs e)
         {
+            startRig(8);
         }
 
         private void buttonStartWsjt9_Click(object sender, EventArgs e)
         {
+            startRig(9);
         }
 
         private void buttonStartWsjt10_Click(object sender, EventArgs e)
         {
+            startRig(10);
         }
 
         private void buttonStartWsjt11_Click(object sender, EventArgs e)
         {
+            startRig(11);
         }
 
         private void buttonStartWsjt12_Click(object sender, EventArgs e)
         {
+            startRig(12);
         }
 
         private void buttonStartWsjt13_Click(object sender, EventArgs e)
         {
+            startRig(13);
         }
 
         private void buttonStartWsjt14_Click(object sender, EventArgs e)
         {
+            startRig(14);
         }
 
         private void buttonStartWsjt15_Click(object sender, EventArgs e)
         {
+            startRig(15);
         }
 
         private void buttonStartWsjt16_Click(object sender, EventArgs e)
         {
+            startRig(16);
         }
 
         private void buttonStartWsjt101_Click(object sender, EventArgs e)
         {
+            startRig(101);
         }
 
         private void buttonStartWsjt102_Click(object sender, EventArgs e)
         {
+            startRig(102);
         }
 
         private void buttonStartWsjt103_Click(object sender, EventArgs e)
         {
+            startRig(103);
         }
 
         private void buttonStartWsjt104_Click(object sender, EventArgs e)
         {
+            startRig(104);
         }
 
         private void buttonStartWsjt105_Click(object sender, EventArgs e)
         {
+            startRig(105);
         }
 
         private void buttonStartWsjt106_Click(object sender, EventArgs e)
         {
+            startRig(106);
         }
 
         private void buttonStartWsjt107_Click(object sender, EventArgs e)
         {
+            startRig(107);
         }
 
         private void buttonStartWsjt108_Click(object sender, EventArgs e)
         {
+            startRig(108);
         }
 
         private void buttonStartWsjt109_Click(object sender, EventArgs e)
         {
+            startRig(109);
         }
 
         private void buttonStartWsjt110_Click(object sender, EventArgs e)
         {
+            startRig(110);
         }
 
         private void buttonStartWsjt111_Click(object sender, EventArgs e)
         {
+            startRig(111);
         }
 
         private void buttonStartWsjt112_Click(object sender, EventArgs e)
         {
+            startRig(112);
         }
 
         private void buttonStartWsjt113_Click(object sender, EventArgs e)
         {
+            startRig(113);
         }
 
         private void buttonStartWsjt114_Click(object sender, EventArgs e)
         {
+            startRig(114);
         }
 
         private void buttonStartWsjt115_Click(object sender, EventArgs e)
         {
+            startRig(115);
         }
 
         private void buttonStartWsjt116_Click(object sender, EventArgs e)
         {
+            startRig(116);
         }
     }
 }
