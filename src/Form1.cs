@@ -17,7 +17,7 @@ namespace FT8StartUp
     public partial class Form1 : Form
     {
         string fT8StartUpini = Path.Combine(Application.StartupPath, "FT8StartUp.ini");
-        bool readingIniFile = true;
+        bool readingIniFile = true; //nothing is saved before readIniFile has read the ini file
         string fT8StandardFrequencies = "1840000,3573000,5357000,7074000,10136000,14074000,18100000,21074000,24915000,28074000,50313000";
         string fT4StandardFrequencies = "3575000,7047500,10140000,14080000,18104000,21140000,24919000,28180000,50318000";
         Point mouseDownLocation;
