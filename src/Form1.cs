@@ -135,7 +135,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand1.Text = GetValue2("Rig1", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice1.Text = GetValue2("Rig1", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort1.Text = GetValue2("Rig1", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig1", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort1.Text = b;
+                }
                 comboBoxMode1.Text = GetValue2("Rig1", "Mode", fT8StartUpini);
                 #endregion
 
@@ -148,7 +152,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand2.Text = GetValue2("Rig2", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice2.Text = GetValue2("Rig2", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort2.Text = GetValue2("Rig2", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig2", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort2.Text = b;
+                }
                 comboBoxMode2.Text = GetValue2("Rig2", "Mode", fT8StartUpini);
                 #endregion
 
@@ -161,7 +169,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand3.Text = GetValue2("Rig3", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice3.Text = GetValue2("Rig3", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort3.Text = GetValue2("Rig3", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig3", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort3.Text = b;
+                }
                 comboBoxMode3.Text = GetValue2("Rig3", "Mode", fT8StartUpini);
                 #endregion
 
@@ -174,7 +186,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand4.Text = GetValue2("Rig4", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice4.Text = GetValue2("Rig4", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort4.Text = GetValue2("Rig4", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig4", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort4.Text = b;
+                }
                 comboBoxMode4.Text = GetValue2("Rig4", "Mode", fT8StartUpini);
                 #endregion
 
@@ -187,7 +203,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand5.Text = GetValue2("Rig5", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice5.Text = GetValue2("Rig5", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort5.Text = GetValue2("Rig5", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig5", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort5.Text = b;
+                }
                 comboBoxMode5.Text = GetValue2("Rig5", "Mode", fT8StartUpini);
                 #endregion
 
@@ -200,7 +220,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand6.Text = GetValue2("Rig6", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice6.Text = GetValue2("Rig6", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort6.Text = GetValue2("Rig6", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig6", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort6.Text = b;
+                }
                 comboBoxMode6.Text = GetValue2("Rig6", "Mode", fT8StartUpini);
                 #endregion
 
@@ -213,7 +237,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand7.Text = GetValue2("Rig7", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice7.Text = GetValue2("Rig7", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort7.Text = GetValue2("Rig7", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig7", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort7.Text = b;
+                }
                 comboBoxMode7.Text = GetValue2("Rig7", "Mode", fT8StartUpini);
                 #endregion
 
@@ -226,7 +254,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand8.Text = GetValue2("Rig8", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice8.Text = GetValue2("Rig8", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort8.Text = GetValue2("Rig8", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig8", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort8.Text = b;
+                }
                 comboBoxMode8.Text = GetValue2("Rig8", "Mode", fT8StartUpini);
                 #endregion
 
@@ -239,7 +271,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand9.Text = GetValue2("Rig9", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice9.Text = GetValue2("Rig9", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort9.Text = GetValue2("Rig9", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig9", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort9.Text = b;
+                }
                 comboBoxMode9.Text = GetValue2("Rig9", "Mode", fT8StartUpini);
                 #endregion
 
@@ -252,7 +288,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand10.Text = GetValue2("Rig10", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice10.Text = GetValue2("Rig10", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort10.Text = GetValue2("Rig10", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig10", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort10.Text = b;
+                }
                 comboBoxMode10.Text = GetValue2("Rig10", "Mode", fT8StartUpini);
                 #endregion
 
@@ -265,7 +305,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand11.Text = GetValue2("Rig11", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice11.Text = GetValue2("Rig11", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort11.Text = GetValue2("Rig11", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig11", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort11.Text = b;
+                }
                 comboBoxMode11.Text = GetValue2("Rig11", "Mode", fT8StartUpini);
                 #endregion
 
@@ -278,7 +322,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand12.Text = GetValue2("Rig12", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice12.Text = GetValue2("Rig12", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort12.Text = GetValue2("Rig12", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig12", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort12.Text = b;
+                }
                 comboBoxMode12.Text = GetValue2("Rig12", "Mode", fT8StartUpini);
                 #endregion
 
@@ -291,7 +339,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand13.Text = GetValue2("Rig13", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice13.Text = GetValue2("Rig13", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort13.Text = GetValue2("Rig13", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig13", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort13.Text = b;
+                }
                 comboBoxMode13.Text = GetValue2("Rig13", "Mode", fT8StartUpini);
                 #endregion
 
@@ -304,7 +356,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand14.Text = GetValue2("Rig14", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice14.Text = GetValue2("Rig14", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort14.Text = GetValue2("Rig14", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig14", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort14.Text = b;
+                }
                 comboBoxMode14.Text = GetValue2("Rig14", "Mode", fT8StartUpini);
                 #endregion
 
@@ -317,7 +373,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand15.Text = GetValue2("Rig15", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice15.Text = GetValue2("Rig15", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort15.Text = GetValue2("Rig15", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig15", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort15.Text = b;
+                }
                 comboBoxMode15.Text = GetValue2("Rig15", "Mode", fT8StartUpini);
                 #endregion
 
@@ -330,7 +390,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand16.Text = GetValue2("Rig16", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice16.Text = GetValue2("Rig16", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort16.Text = GetValue2("Rig16", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig16", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort16.Text = b;
+                }
                 comboBoxMode16.Text = GetValue2("Rig16", "Mode", fT8StartUpini);
                 #endregion
 
@@ -349,7 +413,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand101.Text = GetValue2("Rig101", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice101.Text = GetValue2("Rig101", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort101.Text = GetValue2("Rig101", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig101", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort101.Text = b;
+                }
                 comboBoxMode101.Text = GetValue2("Rig101", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig18
@@ -360,7 +428,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand102.Text = GetValue2("Rig102", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice102.Text = GetValue2("Rig102", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort102.Text = GetValue2("Rig102", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig102", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort102.Text = b;
+                }
                 comboBoxMode102.Text = GetValue2("Rig102", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig19
@@ -371,7 +443,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand103.Text = GetValue2("Rig103", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice103.Text = GetValue2("Rig103", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort103.Text = GetValue2("Rig103", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig103", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort103.Text = b;
+                }
                 comboBoxMode103.Text = GetValue2("Rig103", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig20
@@ -382,7 +458,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand104.Text = GetValue2("Rig104", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice104.Text = GetValue2("Rig104", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort104.Text = GetValue2("Rig104", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig104", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort104.Text = b;
+                }
                 comboBoxMode104.Text = GetValue2("Rig104", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig21
@@ -393,7 +473,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand105.Text = GetValue2("Rig105", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice105.Text = GetValue2("Rig105", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort105.Text = GetValue2("Rig105", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig105", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort105.Text = b;
+                }
                 comboBoxMode105.Text = GetValue2("Rig105", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig22
@@ -404,7 +488,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand106.Text = GetValue2("Rig106", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice106.Text = GetValue2("Rig106", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort106.Text = GetValue2("Rig106", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig106", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort106.Text = b;
+                }
                 comboBoxMode106.Text = GetValue2("Rig106", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig23
@@ -415,7 +503,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand107.Text = GetValue2("Rig107", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice107.Text = GetValue2("Rig107", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort107.Text = GetValue2("Rig107", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig107", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort107.Text = b;
+                }
                 comboBoxMode107.Text = GetValue2("Rig107", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig24
@@ -426,7 +518,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand108.Text = GetValue2("Rig108", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice108.Text = GetValue2("Rig108", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort108.Text = GetValue2("Rig108", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig108", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort108.Text = b;
+                }
                 comboBoxMode108.Text = GetValue2("Rig108", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig25
@@ -437,7 +533,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand109.Text = GetValue2("Rig109", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice109.Text = GetValue2("Rig109", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort109.Text = GetValue2("Rig109", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig109", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort109.Text = b;
+                }
                 comboBoxMode109.Text = GetValue2("Rig109", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig26
@@ -448,7 +548,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand110.Text = GetValue2("Rig110", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice110.Text = GetValue2("Rig110", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort110.Text = GetValue2("Rig110", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig110", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort110.Text = b;
+                }
                 comboBoxMode110.Text = GetValue2("Rig110", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig27
@@ -459,7 +563,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand111.Text = GetValue2("Rig111", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice111.Text = GetValue2("Rig111", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort111.Text = GetValue2("Rig111", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig111", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort111.Text = b;
+                }
                 comboBoxMode111.Text = GetValue2("Rig111", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig28
@@ -470,7 +578,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand112.Text = GetValue2("Rig112", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice112.Text = GetValue2("Rig112", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort112.Text = GetValue2("Rig112", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig112", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort112.Text = b;
+                }
                 comboBoxMode112.Text = GetValue2("Rig112", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig29
@@ -481,7 +593,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand113.Text = GetValue2("Rig113", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice113.Text = GetValue2("Rig113", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort113.Text = GetValue2("Rig113", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig113", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort113.Text = b;
+                }
                 comboBoxMode113.Text = GetValue2("Rig113", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig30
@@ -492,7 +608,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand114.Text = GetValue2("Rig114", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice114.Text = GetValue2("Rig114", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort114.Text = GetValue2("Rig114", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig114", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort114.Text = b;
+                }
                 comboBoxMode114.Text = GetValue2("Rig114", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig31
@@ -503,7 +623,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand115.Text = GetValue2("Rig115", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice115.Text = GetValue2("Rig115", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort115.Text = GetValue2("Rig115", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig115", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort115.Text = b;
+                }
                 comboBoxMode115.Text = GetValue2("Rig115", "Mode", fT8StartUpini);
                 #endregion
                 #region Rig32
@@ -514,7 +638,11 @@ namespace FT8StartUp
                 }
                 comboBoxBand116.Text = GetValue2("Rig116", "Frequency", fT8StartUpini);
                 comboBoxAudioDevice116.Text = GetValue2("Rig116", "Input Audio Device", fT8StartUpini);
-                textBoxUDPPort116.Text = GetValue2("Rig116", "UDP Port", fT8StartUpini);
+                b = GetValue2("Rig116", "UDP Port", fT8StartUpini);
+                if (b.Length > 0)
+                {
+                    textBoxUDPPort116.Text = b;
+                }
                 comboBoxMode116.Text = GetValue2("Rig116", "Mode", fT8StartUpini);
                 #endregion
 

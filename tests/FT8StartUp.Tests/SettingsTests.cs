@@ -35,6 +35,7 @@ namespace FT8StartUp.Tests
                 Assert.True(((CheckBox)form.Find("checkBoxCloseWideGraphMinimizeWSJT")).Checked);
                 Assert.True(((CheckBox)form.Find("checkBoxStopStartRigsAfter24Hours")).Checked);
                 Assert.False(((CheckBox)form.Find("checkBoxRigInUse1")).Checked);
+                Assert.Equal("4567", form.Find("textBoxUDPPort1").Text);
                 form.Close();
             });
         }
