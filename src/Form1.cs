@@ -405,7 +405,7 @@ namespace FT8StartUp
                 textBoxwsjtExeILocation.Text = GetValue2("File Locations", "wsjt.exe", fT8StartUpini);
                 textBoxCWSL_USBWaveEXELocation.Text = GetValue2("File Locations", "CWSL_TEEUSBWave.exe", fT8StartUpini);
 
-                #region Rig17
+                #region Rig101
                 b = GetValue2("Rig101", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -420,7 +420,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode101.Text = GetValue2("Rig101", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig18
+                #region Rig102
                 b = GetValue2("Rig102", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -435,7 +435,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode102.Text = GetValue2("Rig102", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig19
+                #region Rig103
                 b = GetValue2("Rig103", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -450,7 +450,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode103.Text = GetValue2("Rig103", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig20
+                #region Rig104
                 b = GetValue2("Rig104", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -465,7 +465,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode104.Text = GetValue2("Rig104", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig21
+                #region Rig105
                 b = GetValue2("Rig105", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -480,7 +480,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode105.Text = GetValue2("Rig105", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig22
+                #region Rig106
                 b = GetValue2("Rig106", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -495,7 +495,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode106.Text = GetValue2("Rig106", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig23
+                #region Rig107
                 b = GetValue2("Rig107", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -510,7 +510,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode107.Text = GetValue2("Rig107", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig24
+                #region Rig108
                 b = GetValue2("Rig108", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -525,7 +525,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode108.Text = GetValue2("Rig108", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig25
+                #region Rig109
                 b = GetValue2("Rig109", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -540,7 +540,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode109.Text = GetValue2("Rig109", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig26
+                #region Rig110
                 b = GetValue2("Rig110", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -555,7 +555,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode110.Text = GetValue2("Rig110", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig27
+                #region Rig111
                 b = GetValue2("Rig111", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -570,7 +570,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode111.Text = GetValue2("Rig111", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig28
+                #region Rig112
                 b = GetValue2("Rig112", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -585,7 +585,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode112.Text = GetValue2("Rig112", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig29
+                #region Rig113
                 b = GetValue2("Rig113", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -600,7 +600,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode113.Text = GetValue2("Rig113", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig30
+                #region Rig114
                 b = GetValue2("Rig114", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -615,7 +615,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode114.Text = GetValue2("Rig114", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig31
+                #region Rig115
                 b = GetValue2("Rig115", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
@@ -630,7 +630,7 @@ namespace FT8StartUp
                 }
                 comboBoxMode115.Text = GetValue2("Rig115", "Mode", fT8StartUpini);
                 #endregion
-                #region Rig32
+                #region Rig116
                 b = GetValue2("Rig116", "Use", fT8StartUpini);
                 if (b.Length > 0)
                 {
